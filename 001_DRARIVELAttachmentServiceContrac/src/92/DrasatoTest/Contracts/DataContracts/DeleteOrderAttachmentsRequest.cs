@@ -1,0 +1,13 @@
+using System.Runtime.Serialization;
+
+namespace Jalbeno.WCF.AttachmentService.Contracts.DataContracts
+{
+    [DataContract]
+    public class DeleteOrderAttachmentsRequest
+    {
+        /// <summary>
+        /// ID объекта
+        /// </summary>
+        [DataMember(Order = 1)] public int OrderId { get; set; }
+    }
+}

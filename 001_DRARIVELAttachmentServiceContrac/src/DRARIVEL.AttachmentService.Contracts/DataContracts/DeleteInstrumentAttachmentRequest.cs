@@ -1,0 +1,11 @@
+using System.Runtime.Serialization;
+
+namespace Jalbeno.WCF.AttachmentService.Contracts.DataContracts
+{
+	[DataContract]
+    public class DeleteInstrumentAttachmentRequest
+    {
+        [DataMember(Order = 1)]
+        public int InstrumentAttachmentId { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using System.Runtime.Serialization;
+
+namespace Jalbeno.WCF.AttachmentService.Contracts.DataContracts
+{
+	[DataContract]
+    public class DeleteInstrumentAttachmentResponse
+    {
+        #region Public Properties
+        [DataMember(Order = 1)]
+        public bool Success { get; set; }
+
+        [DataMember(Order = 2)]
+        public string Message { get; set; }
+        #endregion
+	}
+}

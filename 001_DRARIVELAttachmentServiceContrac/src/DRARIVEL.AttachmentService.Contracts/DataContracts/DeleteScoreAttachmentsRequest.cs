@@ -1,0 +1,13 @@
+using System.Runtime.Serialization;
+
+namespace Jalbeno.WCF.AttachmentService.Contracts.DataContracts
+{
+	[DataContract]
+    public class DeleteScoreAttachmentsRequest
+    {
+        #region Public Properties
+        [DataMember(Order = 1)]
+        public int ScoreId { get; set; }
+        #endregion
+    }
+}

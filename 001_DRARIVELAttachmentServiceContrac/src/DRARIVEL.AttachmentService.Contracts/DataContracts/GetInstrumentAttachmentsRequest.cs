@@ -1,0 +1,11 @@
+using System.Runtime.Serialization;
+
+namespace Jalbeno.WCF.AttachmentService.Contracts.DataContracts
+{
+	[DataContract]
+    public class GetInstrumentAttachmentsRequest
+    {
+        [DataMember(Order = 1)]
+        public int InstrumentId { get; set; }
+    }
+}

@@ -1,0 +1,21 @@
+using System.ServiceModel;
+using Jalbeno.Framework.Annotations;
+using Jalbeno.WCF.AttachmentService.Contracts.DataContracts;
+
+namespace Jalbeno.WCF.AttachmentService.Contracts.MessageContracts
+{
+	[MessageContract]
+	public class AddScoreAttachmentResponse
+	{
+		#region Properties
+		[MessageHeader(MustUnderstand = true)]
+		public ScoreAttachment ScoreAttachment { get; set; }
+
+		[MessageHeader(MustUnderstand = true)]
+		public bool Success { [UsedImplicitly] get; set; }
+
+		[MessageHeader(MustUnderstand = true)]
+		public string Message { [UsedImplicitly] get; set; }
+		#endregion
+	}
+}

@@ -1,0 +1,29 @@
+using System.ServiceModel;
+using Jalbeno.Framework.Annotations;
+using Jalbeno.WCF.AttachmentService.Contracts.DataContracts;
+
+namespace Jalbeno.WCF.AttachmentService.Contracts.MessageContracts
+{
+    [MessageContract]
+    public class UpdateActivityAttachmentDataResponse
+    {
+        /// <summary>
+        /// The success flag to determine whether the call was successful or not.
+        /// </summary>
+        [MessageHeader(MustUnderstand = true)]
+        public bool Success { get; set; }
+
+        /// <summary>
+        /// The message containing detailed information.
+        /// </summary>
+        [MessageHeader(MustUnderstand = true)]
+        [CanBeNull]
+        public string? Message { get; set; }
+
+        /// <summary>
+        /// The activityAttachment.
+        /// </summary>
+        [MessageHeader(MustUnderstand = true)]
+        public ActivityAttachment? ActivityAttachment { get; set; }
+    }
+}

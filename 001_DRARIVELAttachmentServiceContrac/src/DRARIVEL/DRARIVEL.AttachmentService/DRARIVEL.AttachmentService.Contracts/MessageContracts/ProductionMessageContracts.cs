@@ -1,0 +1,117 @@
+using System;
+using System.IO;
+using System.ServiceModel;
+using Jalbeno.Framework.Annotations;
+using Jalbeno.WCF.AttachmentService.Contracts;
+using Jalbeno.WCF.AttachmentService.Contracts.DataContracts;
+
+namespace Jalbeno.WCF.AttachmentService.Contracts.MessageContracts
+{
+	[MessageContract]
+	public class GetProductionAttachmentDataRequest
+	{
+		[MessageHeader(MustUnderstand = true)]
+		public int ProductionAttachmentId { get; set; }
+
+		[MessageHeader(MustUnderstand = true)]
+		public long? RangeFrom { get; set; }
+
+		[MessageHeader(MustUnderstand = true)]
+		public long? RangeTo { get; set; }
+	}
+
+	[MessageContract]
+	public class GetProductionAttachmentDataResponse : IDisposable
+	{
+		[MessageHeader(MustUnderstand = true)]
+		public bool Success { get; set; }
+
+		[MessageHeader(MustUnderstand = true)]
+		public string Message { get; set; }
+
+		[MessageBodyMember(Order = 1)]
+		public Stream Stream { get; set; }
+
+		public void Dispose ()
+		{
+			Stream?.Dispose ();
+			Stream = null;
+		}
+	}
+
+	[MessageContract]
+	public class UpdateProductionAttachmentDataRequest : IDisposable
+	{
+		private Stream _stream;
+
+		[MessageHeader(MustUnderstand = true)]
+		public int ProductionAttachmentId { get; set; }
+
+		[MessageHeader(MustUnderstand = true)]
+		public string FileName { get; set; }
+
+		[MessageBodyMember(Order = 1)]
+		public Stream Stream { get => _stream;
+			[UsedImplicitly] set => _stream = value; }
+
+		public void Dispose ()
+		{
+			Stream?.Dispose ();
+			Stream = null;
+		}
+	}
+
+	[MessageContract]
+	public class UpdateProductionAttachmentDataResponse
+	{
+		[MessageHeader(MustUnderstand = true)]
+		public bool Success { get; set; }
+
+		[MessageHeader(MustUnderstand = true)]
+		[CanBeNull]
+		public string Message { get; set; }
+
+		[MessageHeader(MustUnderstand = true)]
+		public ProductionAttachment ProductionAttachment { get; set; }
+	}
+
+	[MessageContract]
+	public class AddProductionAttachmentRequest : IDisposable
+	{
+		[MessageHeader(MustUnderstand = true)]
+		public string FileName { get; set; }
+
+		[MessageHeader(MustUnderstand = true)]
+		public int ProductionId { get; set; }
+
+		[MessageHeader(MustUnderstand = true)]
+		public int OwnerId { get; set; }
+
+		[MessageBodyMember(Order = 1)]
+		public Stream Stream { get; set; }
+
+		public void Dispose ()
+		{
+			Stream?.Dispose ();
+			Stream = null;
+		}
+	}
+
+	[MessageContract]
+	public class AddProductionAttachmentResponse
+	{
+		bool _success;
+		string _message;
+
+		[MessageHeader(MustUnderstand = true)]
+		public ProductionAttachment ProductionAttachment { get; set; }
+
+		[MessageHeader(MustUnderstand = true)]
+		public bool Success { [UsedImplicitly] get => _success;
+			set => _success = value; }
+
+		[MessageHeader(MustUnderstand = true)]
+		public string Message { [UsedImplicitly] get => _message;
+			set => _message = value; }
+	}
+}
