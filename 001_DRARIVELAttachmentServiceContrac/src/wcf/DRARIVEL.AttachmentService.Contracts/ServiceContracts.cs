@@ -133,6 +133,44 @@ namespace Jalbeno.WCF.AttachmentService.Contracts.ServiceContracts
         public int DutyRosterPeriodStatusAttachmentId { get; set; }
     }
     [DataContract]
+    public class GetDutyRosterPeriodStatusAttachmentResponse
+    {
+        [DataMember(Order = 1)]
+        public DutyRosterPeriodStatusAttachment DutyRosterPeriodStatusAttachment { get; set; }
+        [DataMember(Order = 2)]
+        public bool Success { get; set; }
+        [DataMember(Order = 3)]
+        public string Message { get; set; }
+    }
+    [DataContract]
+    public class DeleteDutyRosterPeriodStatusAttachmentResponse
+    {
+        [DataMember(Order = 1)]
+        public bool Success { get; set; }
+        [DataMember(Order = 2)]
+        public string Message { get; set; }
+    }
+    [DataContract]
+    public class UpdateDutyRosterPeriodStatusAttachmentResponse
+    {
+        [DataMember(Order = 1)]
+        public bool Success { get; set; }
+        [DataMember(Order = 2)]
+        public string Message { get; set; }
+        [DataMember(Order = 3)]
+        public DutyRosterPeriodStatusAttachment DutyRosterPeriodStatusAttachment { get; set; }
+    }
+    [DataContract]
+    public class HasDutyRosterPeriodStatusAttachmentsResponse
+    {
+        [DataMember(Order = 1)]
+        public bool Success { get; set; }
+        [DataMember(Order = 2)]
+        public string Message { get; set; }
+        [DataMember(Order = 3)]
+        public bool HasAttachments { get; set; }
+    }
+    [DataContract]
     public class DutyRosterPeriodStatusAttachment : ICommonAttachmentInfo
     {
         [DataMember(Order = 1)]

@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 
@@ -5,6 +6,7 @@ using System.Runtime.Serialization;
 namespace Jalbeno.WCF.AttachmentService.Contracts.DataContracts
 {
     [DataContract]
+    [TypeConverter(typeof(LocalizedEnumConverter))]
     public enum AttachmentFileType
     {
         /// <summary>

@@ -52,7 +52,7 @@ namespace Jalbeno.WCF.AttachmentService.Contracts.ServiceContracts
 
         [OperationContract]
         [NotNull]
-        MergePersonAttachmentResponse MergePersons([NotNull] MergePersonAttachmentRequest request);
+        MergePersonAttachmentResponse MergePersons([NotNull] DataContracts.MergePersonAttachmentRequest request);
 
         #endregion
     }

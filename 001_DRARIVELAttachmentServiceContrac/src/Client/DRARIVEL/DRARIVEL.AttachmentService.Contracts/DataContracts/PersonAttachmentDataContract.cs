@@ -167,4 +167,88 @@ namespace Jalbeno.WCF.AttachmentService.Contracts.DataContracts
         [DataMember(Order = 13)]
         public PublicPermission PublicPermission { get; set; }
     }
+
+    /// <summary>
+    /// Represents a person attachment response.
+    /// </summary>
+    [DataContract]
+    public class GetPersonAttachmentResponse
+    {
+        /// <summary>
+        /// Gets or sets the person attachment.
+        /// </summary>
+        /// <value>The person attachment.</value>
+        [DataMember(Order = 1)]
+        public PersonAttachment PersonAttachment { get; set; }
+
+        /// <summary>
+        /// Gets or sets a value indicating whether the call was successful.
+        /// </summary>
+        /// <value>True if the call was successful.</value>
+        [DataMember(Order = 2)]
+        public bool Success { get; set; }
+
+        /// <summary>
+        /// Gets or sets the message.
+        /// </summary>
+        /// <value>The message.</value>
+        [DataMember(Order = 3)]
+        public string Message { get; set; }
+    }
+
+    /// <summary>
+    /// Represents a person attachments response.
+    /// </summary>
+    [DataContract]
+    public class GetPersonAttachmentsResponse
+    {
+        /// <summary>
+        /// Gets or sets the person attachments.
+        /// </summary>
+        /// <value>The person attachments.</value>
+        [DataMember(Order = 1)]
+        public PersonAttachment[] PersonAttachments { get; set; }
+
+        /// <summary>
+        /// Gets or sets a value indicating whether the call was successful.
+        /// </summary>
+        /// <value>True if the call was successful.</value>
+        [DataMember(Order = 2)]
+        public bool Success { get; set; }
+
+        /// <summary>
+        /// Gets or sets the message.
+        /// </summary>
+        /// <value>The message.</value>
+        [DataMember(Order = 3)]
+        public string Message { get; set; }
+    }
+
+    /// <summary>
+    /// Represents a persons attachments response.
+    /// </summary>
+    [DataContract]
+    public class GetPersonsAttachmentsResponse
+    {
+        /// <summary>
+        /// Gets or sets the person attachments.
+        /// </summary>
+        /// <value>The person attachments.</value>
+        [DataMember(Order = 1)]
+        public PersonAttachment[] PersonAttachments { get; set; }
+
+        /// <summary>
+        /// Gets or sets a value indicating whether the call was successful.
+        /// </summary>
+        /// <value>True if the call was successful.</value>
+        [DataMember(Order = 2)]
+        public bool Success { get; set; }
+
+        /// <summary>
+        /// Gets or sets the message.
+        /// </summary>
+        /// <value>The message.</value>
+        [DataMember(Order = 3)]
+        public string Message { get; set; }
+    }
 }

@@ -169,4 +169,165 @@ namespace Jalbeno.WCF.AttachmentService.Contracts.DataContracts
         [DataMember(Order = 11)]
         public int? CategoryId { get; set; }
     }
+
+    /// <summary>
+    /// Represents a production attachments response.
+    /// </summary>
+    [DataContract]
+    public class HasProductionAttachmentsResponse
+    {
+        /// <summary>
+        /// Gets or sets a value indicating whether the call was successful.
+        /// </summary>
+        /// <value>True if the call was successful.</value>
+        [DataMember(Order = 1)]
+        public bool Success { get; set; }
+
+        /// <summary>
+        /// Gets or sets the message.
+        /// </summary>
+        /// <value>The message.</value>
+        [DataMember(Order = 2)]
+        public string Message { get; set; }
+
+        /// <summary>
+        /// Gets or sets a value indicating whether attachments exist.
+        /// </summary>
+        /// <value>True if attachments exist.</value>
+        [DataMember(Order = 3)]
+        public bool HasAttachments { get; set; }
+    }
+
+    /// <summary>
+    /// Represents a production attachment response.
+    /// </summary>
+    [DataContract]
+    public class UpdateProductionAttachmentResponse
+    {
+        /// <summary>
+        /// Gets or sets a value indicating whether the call was successful.
+        /// </summary>
+        /// <value>True if the call was successful.</value>
+        [DataMember(Order = 1)]
+        public bool Success { get; set; }
+
+        /// <summary>
+        /// Gets or sets the message.
+        /// </summary>
+        /// <value>The message.</value>
+        [DataMember(Order = 2)]
+        public string Message { get; set; }
+
+        /// <summary>
+        /// Gets or sets the production attachment.
+        /// </summary>
+        /// <value>The production attachment.</value>
+        [DataMember(Order = 3)]
+        public ProductionAttachment ProductionAttachment { get; set; }
+    }
+
+    /// <summary>
+    /// Represents a production attachment response.
+    /// </summary>
+    [DataContract]
+    public class DeleteProductionAttachmentResponse
+    {
+        /// <summary>
+        /// Gets or sets a value indicating whether the call was successful.
+        /// </summary>
+        /// <value>True if the call was successful.</value>
+        [DataMember(Order = 1)]
+        public bool Success { get; set; }
+
+        /// <summary>
+        /// Gets or sets the message.
+        /// </summary>
+        /// <value>The message.</value>
+        [DataMember(Order = 2)]
+        public string Message { get; set; }
+    }
+
+    /// <summary>
+    /// Represents a production attachments response.
+    /// </summary>
+    [DataContract]
+    public class GetProductionAttachmentsResponse
+    {
+        /// <summary>
+        /// Gets or sets the production attachments.
+        /// </summary>
+        /// <value>The production attachments.</value>
+        [DataMember(Order = 1)]
+        public ProductionAttachment[] ProductionAttachments { get; set; }
+
+        /// <summary>
+        /// Gets or sets a value indicating whether the call was successful.
+        /// </summary>
+        /// <value>True if the call was successful.</value>
+        [DataMember(Order = 2)]
+        public bool Success { get; set; }
+
+        /// <summary>
+        /// Gets or sets the message.
+        /// </summary>
+        /// <value>The message.</value>
+        [DataMember(Order = 3)]
+        public string Message { get; set; }
+    }
+
+    /// <summary>
+    /// Represents a productions attachments response.
+    /// </summary>
+    [DataContract]
+    public class GetProductionsAttachmentsResponse
+    {
+        /// <summary>
+        /// Gets or sets the production attachments.
+        /// </summary>
+        /// <value>The production attachments.</value>
+        [DataMember(Order = 1)]
+        public ProductionAttachment[] ProductionAttachments { get; set; }
+
+        /// <summary>
+        /// Gets or sets a value indicating whether the call was successful.
+        /// </summary>
+        /// <value>True if the call was successful.</value>
+        [DataMember(Order = 2)]
+        public bool Success { get; set; }
+
+        /// <summary>
+        /// Gets or sets the message.
+        /// </summary>
+        /// <value>The message.</value>
+        [DataMember(Order = 3)]
+        public string Message { get; set; }
+    }
+
+    /// <summary>
+    /// Represents a production attachment response.
+    /// </summary>
+    [DataContract]
+    public class GetProductionAttachmentResponse
+    {
+        /// <summary>
+        /// Gets or sets the production attachment.
+        /// </summary>
+        /// <value>The production attachment.</value>
+        [DataMember(Order = 1)]
+        public ProductionAttachment ProductionAttachment { get; set; }
+
+        /// <summary>
+        /// Gets or sets a value indicating whether the call was successful.
+        /// </summary>
+        /// <value>True if the call was successful.</value>
+        [DataMember(Order = 2)]
+        public bool Success { get; set; }
+
+        /// <summary>
+        /// Gets or sets the message.
+        /// </summary>
+        /// <value>The message.</value>
+        [DataMember(Order = 3)]
+        public string Message { get; set; }
+    }
 }

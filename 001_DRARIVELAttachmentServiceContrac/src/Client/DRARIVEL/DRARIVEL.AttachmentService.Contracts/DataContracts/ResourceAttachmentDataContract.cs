@@ -155,4 +155,158 @@ namespace Jalbeno.WCF.AttachmentService.Contracts.DataContracts
         [DataMember(Order = 9)]
         public int Sort { get; set; }
     }
+
+    /// <summary>
+    /// Represents a resource attachments response.
+    /// </summary>
+    [DataContract]
+    public class HasResourceAttachmentsResponse
+    {
+        /// <summary>
+        /// Gets or sets a value indicating whether the call was successful.
+        /// </summary>
+        /// <value>True if the call was successful.</value>
+        [DataMember(Order = 1)]
+        public bool Success { get; set; }
+
+        /// <summary>
+        /// Gets or sets the message.
+        /// </summary>
+        /// <value>The message.</value>
+        [DataMember(Order = 2)]
+        public string Message { get; set; }
+
+        /// <summary>
+        /// Gets or sets a value indicating whether attachments exist.
+        /// </summary>
+        /// <value>True if attachments exist.</value>
+        [DataMember(Order = 3)]
+        public bool HasAttachments { get; set; }
+    }
+
+    /// <summary>
+    /// Represents a resource attachment response.
+    /// </summary>
+    [DataContract]
+    public class UpdateResourceAttachmentResponse
+    {
+        /// <summary>
+        /// Gets or sets a value indicating whether the call was successful.
+        /// </summary>
+        /// <value>True if the call was successful.</value>
+        [DataMember(Order = 1)]
+        public bool Success { get; set; }
+
+        /// <summary>
+        /// Gets or sets the message.
+        /// </summary>
+        /// <value>The message.</value>
+        [DataMember(Order = 2)]
+        public string Message { get; set; }
+
+        /// <summary>
+        /// Gets or sets the resource attachment.
+        /// </summary>
+        /// <value>The resource attachment.</value>
+        [DataMember(Order = 3)]
+        public ResourceAttachment ResourceAttachment { get; set; }
+    }
+
+    /// <summary>
+    /// Represents a resource attachment response.
+    /// </summary>
+    [DataContract]
+    public class DeleteResourceAttachmentResponse
+    {
+        /// <summary>
+        /// Gets or sets a value indicating whether the call was successful.
+        /// </summary>
+        /// <value>True if the call was successful.</value>
+        [DataMember(Order = 1)]
+        public bool Success { get; set; }
+
+        /// <summary>
+        /// Gets or sets the message.
+        /// </summary>
+        /// <value>The message.</value>
+        [DataMember(Order = 2)]
+        public string Message { get; set; }
+    }
+
+    /// <summary>
+    /// Represents a resource attachments response.
+    /// </summary>
+    [DataContract]
+    public class DeleteResourceAttachmentsResponse
+    {
+        /// <summary>
+        /// Gets or sets a value indicating whether the call was successful.
+        /// </summary>
+        /// <value>True if the call was successful.</value>
+        [DataMember(Order = 1)]
+        public bool Success { get; set; }
+
+        /// <summary>
+        /// Gets or sets the message.
+        /// </summary>
+        /// <value>The message.</value>
+        [DataMember(Order = 2)]
+        public string Message { get; set; }
+    }
+
+    /// <summary>
+    /// Represents a resource attachments response.
+    /// </summary>
+    [DataContract]
+    public class GetResourceAttachmentsResponse
+    {
+        /// <summary>
+        /// Gets or sets the resource attachments.
+        /// </summary>
+        /// <value>The resource attachments.</value>
+        [DataMember(Order = 1)]
+        public ResourceAttachment[] ResourceAttachments { get; set; }
+
+        /// <summary>
+        /// Gets or sets a value indicating whether the call was successful.
+        /// </summary>
+        /// <value>True if the call was successful.</value>
+        [DataMember(Order = 2)]
+        public bool Success { get; set; }
+
+        /// <summary>
+        /// Gets or sets the message.
+        /// </summary>
+        /// <value>The message.</value>
+        [DataMember(Order = 3)]
+        public string Message { get; set; }
+    }
+
+    /// <summary>
+    /// Represents a resource attachment response.
+    /// </summary>
+    [DataContract]
+    public class GetResourceAttachmentResponse
+    {
+        /// <summary>
+        /// Gets or sets the resource attachment.
+        /// </summary>
+        /// <value>The resource attachment.</value>
+        [DataMember(Order = 1)]
+        public ResourceAttachment ResourceAttachment { get; set; }
+
+        /// <summary>
+        /// Gets or sets a value indicating whether the call was successful.
+        /// </summary>
+        /// <value>True if the call was successful.</value>
+        [DataMember(Order = 2)]
+        public bool Success { get; set; }
+
+        /// <summary>
+        /// Gets or sets the message.
+        /// </summary>
+        /// <value>The message.</value>
+        [DataMember(Order = 3)]
+        public string Message { get; set; }
+    }
 }

@@ -169,4 +169,158 @@ namespace Jalbeno.WCF.AttachmentService.Contracts.DataContracts
         [DataMember(Order = 11)]
         public int? ResourceObjectContainerId { get; set; }
     }
+
+    /// <summary>
+    /// Represents a resource container attachments response.
+    /// </summary>
+    [DataContract]
+    public class HasResourceContainerAttachmentsResponse
+    {
+        /// <summary>
+        /// Gets or sets a value indicating whether the call was successful.
+        /// </summary>
+        /// <value>True if the call was successful.</value>
+        [DataMember(Order = 1)]
+        public bool Success { get; set; }
+
+        /// <summary>
+        /// Gets or sets the message.
+        /// </summary>
+        /// <value>The message.</value>
+        [DataMember(Order = 2)]
+        public string Message { get; set; }
+
+        /// <summary>
+        /// Gets or sets a value indicating whether attachments exist.
+        /// </summary>
+        /// <value>True if attachments exist.</value>
+        [DataMember(Order = 3)]
+        public bool HasAttachments { get; set; }
+    }
+
+    /// <summary>
+    /// Represents a resource container attachment response.
+    /// </summary>
+    [DataContract]
+    public class UpdateResourceContainerAttachmentResponse
+    {
+        /// <summary>
+        /// Gets or sets a value indicating whether the call was successful.
+        /// </summary>
+        /// <value>True if the call was successful.</value>
+        [DataMember(Order = 1)]
+        public bool Success { get; set; }
+
+        /// <summary>
+        /// Gets or sets the message.
+        /// </summary>
+        /// <value>The message.</value>
+        [DataMember(Order = 2)]
+        public string Message { get; set; }
+
+        /// <summary>
+        /// Gets or sets the resource container attachment.
+        /// </summary>
+        /// <value>The resource container attachment.</value>
+        [DataMember(Order = 3)]
+        public ResourceContainerAttachment ResourceContainerAttachment { get; set; }
+    }
+
+    /// <summary>
+    /// Represents a resource container attachment response.
+    /// </summary>
+    [DataContract]
+    public class DeleteResourceContainerAttachmentResponse
+    {
+        /// <summary>
+        /// Gets or sets a value indicating whether the call was successful.
+        /// </summary>
+        /// <value>True if the call was successful.</value>
+        [DataMember(Order = 1)]
+        public bool Success { get; set; }
+
+        /// <summary>
+        /// Gets or sets the message.
+        /// </summary>
+        /// <value>The message.</value>
+        [DataMember(Order = 2)]
+        public string Message { get; set; }
+    }
+
+    /// <summary>
+    /// Represents a resource container attachments response.
+    /// </summary>
+    [DataContract]
+    public class DeleteResourceContainerAttachmentsResponse
+    {
+        /// <summary>
+        /// Gets or sets a value indicating whether the call was successful.
+        /// </summary>
+        /// <value>True if the call was successful.</value>
+        [DataMember(Order = 1)]
+        public bool Success { get; set; }
+
+        /// <summary>
+        /// Gets or sets the message.
+        /// </summary>
+        /// <value>The message.</value>
+        [DataMember(Order = 2)]
+        public string Message { get; set; }
+    }
+
+    /// <summary>
+    /// Represents a resource container attachments response.
+    /// </summary>
+    [DataContract]
+    public class GetResourceContainerAttachmentsResponse
+    {
+        /// <summary>
+        /// Gets or sets the resource container attachments.
+        /// </summary>
+        /// <value>The resource container attachments.</value>
+        [DataMember(Order = 1)]
+        public ResourceContainerAttachment[] ResourceContainerAttachments { get; set; }
+
+        /// <summary>
+        /// Gets or sets a value indicating whether the call was successful.
+        /// </summary>
+        /// <value>True if the call was successful.</value>
+        [DataMember(Order = 2)]
+        public bool Success { get; set; }
+
+        /// <summary>
+        /// Gets or sets the message.
+        /// </summary>
+        /// <value>The message.</value>
+        [DataMember(Order = 3)]
+        public string Message { get; set; }
+    }
+
+    /// <summary>
+    /// Represents a resource container attachment response.
+    /// </summary>
+    [DataContract]
+    public class GetResourceContainerAttachmentResponse
+    {
+        /// <summary>
+        /// Gets or sets the resource container attachment.
+        /// </summary>
+        /// <value>The resource container attachment.</value>
+        [DataMember(Order = 1)]
+        public ResourceContainerAttachment ResourceContainerAttachment { get; set; }
+
+        /// <summary>
+        /// Gets or sets a value indicating whether the call was successful.
+        /// </summary>
+        /// <value>True if the call was successful.</value>
+        [DataMember(Order = 2)]
+        public bool Success { get; set; }
+
+        /// <summary>
+        /// Gets or sets the message.
+        /// </summary>
+        /// <value>The message.</value>
+        [DataMember(Order = 3)]
+        public string Message { get; set; }
+    }
 }

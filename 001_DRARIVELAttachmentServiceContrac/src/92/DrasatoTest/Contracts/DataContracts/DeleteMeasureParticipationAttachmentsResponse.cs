@@ -1,0 +1,11 @@
+using System.Runtime.Serialization;
+
+namespace Jalbeno.WCF.AttachmentService.Contracts.DataContracts
+{
+    [DataContract]
+    public class DeleteMeasureParticipationAttachmentsResponse
+    {
+        [DataMember(Order = 1)] public bool Success { get; set; }
+        [DataMember(Order = 2)] public string Message { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace Jalbeno.WCF.AttachmentService.Contracts.DataContracts
+{
+    [DataContract]
+    public class GetOrderAttachmentsResponse
+    {
+        [DataMember(Order = 1)] public OrderAttachment[] OrderAttachments { get; set; }
+        [DataMember(Order = 2)] public bool Success { get; set; }
+        [DataMember(Order = 3)] public string Message { get; set; }
+    }
+}
