@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace Jalbeno.WCF.DepartmentScheduleService.Contracts.DataContracts
+{
+	[DataContract]
+	public class DepartmentWithSecurityInfo
+	{
+	}
+}
