@@ -66,7 +66,7 @@ namespace Backend.Tests
             body.SetValue(message, new MemoryStream(bytes));
 
             var cross = typeof(Wcf).GetMethod(nameof(Wcf.Cross)).MakeGenericMethod(messageType);
-            var received = cross.Invoke(null, new[] { message, "urn:test" });
+            var received = cross.Invoke(null, new[] { message });
 
             Assert.NotEmpty(headers);
             foreach (var header in headers)

@@ -30,9 +30,9 @@ namespace Backend.Tests
         }
 
         /// <summary>Writes a message contract as SOAP text, the way BasicHttpBinding sends it, and reads it back.</summary>
-        public static T Cross<T>(T message, string action = "urn:test")
+        public static T Cross<T>(T message)
         {
-            var converter = TypedMessageConverter.Create(typeof(T), action);
+            var converter = TypedMessageConverter.Create(typeof(T), "urn:test");
             var encoder = new TextMessageEncodingBindingElement(MessageVersion.Soap11, Encoding.UTF8)
                 .CreateMessageEncoderFactory().Encoder;
             var wire = new MemoryStream();
