@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Runtime.Serialization;
+using System.Text;
 using Jalbeno.WCF.Common.Contracts.DataContracts;
 using Jalbeno.WCF.Common.Contracts.MessageContracts;
 using Jalbeno.WCF.ContactService.Contracts.DataContracts;
@@ -48,6 +50,17 @@ namespace Backend.Tests
             Assert.Equal(2, person.Traits[0].TraitTypeId);
             Assert.True(Assert.Single(person.ContactData).IsSecret);
             Assert.Equal(2, person.ContactCategories.Length);
+        }
+
+        [Fact]
+        public void A_trait_search_result_reads_its_members_in_their_declared_order()
+        {
+            var xml = "<PersonTraitSearchResult xmlns=\"http://schemas.datacontract.org/2004/07/Jalbeno.WCF.ContactService.Contracts.DataContracts\">"
+                + "<TraitId>1</TraitId><TraitTypeId>2</TraitTypeId><TraitTypeName>Voice</TraitTypeName><Value>Tenor</Value></PersonTraitSearchResult>";
+            var trait = (PersonTraitSearchResult)new DataContractSerializer(typeof(PersonTraitSearchResult)).ReadObject(new MemoryStream(Encoding.UTF8.GetBytes(xml)));
+
+            Assert.Equal("Voice", trait.TraitTypeName);
+            Assert.Equal("Tenor", trait.Value);
         }
 
         [Fact]

@@ -12,7 +12,7 @@ namespace Jalbeno.WCF.ContactService.Contracts.DataContracts
         public Int32 TraitTypeId { get; set; }
         [DataMember(Order = 3)]
         public String TraitTypeName { get; set; }
-        [DataMember(Order = 2)]
+        [DataMember(Order = 4)]
         public String Value { get; set; }
     }
 }
