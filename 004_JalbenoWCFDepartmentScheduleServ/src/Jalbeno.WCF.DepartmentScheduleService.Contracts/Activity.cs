@@ -66,17 +66,12 @@ namespace Jalbeno.WCF.DepartmentScheduleService.Contracts.DataContracts
 				return false;
 			}
 
-			var other = (Activity)obj;
-			return Equals(other);
+			return Equals((Activity)obj);
 		}
 
 		public override int GetHashCode()
 		{
-			unchecked
-			{
-				var hashCode = ActivityId;
-				return hashCode;
-			}
+			return ActivityId;
 		}
 
 		public static bool operator ==(Activity left, Activity right)

@@ -53,8 +53,7 @@ namespace Jalbeno.WCF.DepartmentScheduleService.Contracts.DataContracts
 				return false;
 			}
 
-			var other = (ActivityOrPeriodColumn)obj;
-			return Equals(other);
+			return Equals((ActivityOrPeriodColumn)obj);
 		}
 
 		public override int GetHashCode()

@@ -62,18 +62,12 @@ namespace Jalbeno.WCF.DepartmentScheduleService.Contracts.DataContracts
 				return false;
 			}
 
-			var other = (Cast)obj;
-			return Equals(other);
+			return Equals((Cast)obj);
 		}
 
 		public override int GetHashCode()
 		{
-			unchecked
-			{
-				var hashCode = CastId;
-
-				return hashCode;
-			}
+			return CastId;
 		}
 
 		public static bool operator ==(Cast left, Cast right)

@@ -59,18 +59,12 @@ namespace Jalbeno.WCF.DepartmentScheduleService.Contracts.DataContracts
 				return false;
 			}
 
-			var other = (ContractData)obj;
-			return Equals(other);
+			return Equals((ContractData)obj);
 		}
 
 		public override int GetHashCode()
 		{
-			unchecked
-			{
-				var hashCode = ContractId;
-
-				return hashCode;
-			}
+			return ContractId;
 		}
 
 		public static bool operator ==(ContractData left, ContractData right)

@@ -51,18 +51,12 @@ namespace Jalbeno.WCF.DepartmentScheduleService.Contracts.DataContracts
 				return false;
 			}
 
-			var other = (DayColumnSet)obj;
-			return Equals(other);
+			return Equals((DayColumnSet)obj);
 		}
 
 		public override int GetHashCode()
 		{
-			unchecked
-			{
-				var hashCode = Day.GetHashCode();
-
-				return hashCode;
-			}
+			return Day.GetHashCode();
 		}
 
 		public static bool operator ==(DayColumnSet left, DayColumnSet right)
