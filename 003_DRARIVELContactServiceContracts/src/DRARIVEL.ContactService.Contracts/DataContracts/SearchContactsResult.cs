@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using ContactsDataContracts = Jalbeno.WCF.ContactService.Contracts.DataContracts;
 
 namespace Jalbeno.WCF.ContactService.Contracts.DataContracts
 {
@@ -13,6 +12,6 @@ namespace Jalbeno.WCF.ContactService.Contracts.DataContracts
         public String Message { get; set; }
 
         [DataMember(Order = 3)]
-        public ContactsDataContracts.PersonSearchResult[] SearchResults { get; set; }
+        public PersonSearchResult[] SearchResults { get; set; }
     }
 }
